@@ -1,0 +1,6 @@
+namespace SCM.Contract.ConvertValue.WebWork
+{
+    public interface IJobClassConvert
+    {
+    }
+}

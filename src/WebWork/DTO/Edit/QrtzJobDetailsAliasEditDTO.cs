@@ -1,0 +1,6 @@
+namespace SCM.WebWork.DTO.Edit
+{
+    public class QrtzJobDetailsAliasEditDTO
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SCM.WebWork.DTO.ExpressService
+{
+    public class PreResourceResult
+    {
+    }
+}

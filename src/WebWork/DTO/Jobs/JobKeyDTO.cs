@@ -1,0 +1,6 @@
+namespace SCM.WebWork.DTO.Jobs
+{
+    public class JobKeyDTO
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SCM.WebWork.DTO.Other
+{
+    public class TemperatureWarningParam
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SCM.WebWork.DTO.Query
+{
+    public class JobClassQueryDTO
+    {
+    }
+}

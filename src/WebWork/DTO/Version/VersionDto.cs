@@ -1,0 +1,6 @@
+namespace SCM.WebWork.DTO.Version
+{
+    public class VersionDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SCM.WebWork.ExpressService
+{
+    public class PodSignImageParamater
+    {
+    }
+}

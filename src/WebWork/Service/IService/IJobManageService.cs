@@ -54,7 +54,7 @@ namespace SCM.WebWork.Service.IService
 
         #endregion 服务声明
 
-        #region  TTiTruckDisTaskStatus
+        #region QrtzTriggers 服务声明
 
         [OperationContract]
         QrtzTriggersEditDTO GetQrtzTriggerByName(string triggerName, string triggerGroup);
